@@ -81,7 +81,7 @@ namespace TcpTerminal
 
             var value = new System.Text.StringBuilder(length);
 
-            for (int i = index; i < data.Length; i++)
+            for (int i = index; i < index + length; i++)
             {
                 if (data[i] == 0)
                     value.Append('.');
@@ -374,7 +374,7 @@ namespace TcpTerminal
                 Invoke(new UpdateControlsDelegate(() =>
                 {
                     OutputReceivedHex.AppendText(((OutputReceivedHex.Text.Length > 0) ? " " : "") + EncodeHex(buffer, 0, byteCount));
-                    OutputReceivedAscii.AppendText(System.Text.Encoding.ASCII.GetString(buffer, 0, byteCount));
+                    OutputReceivedAscii.AppendText(EncodeAscii(buffer, 0, byteCount));
                 }));
 
                 Stream.BeginRead(buffer, 0, buffer.Length, ReadCallback, buffer);
