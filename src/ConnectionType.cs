@@ -1,0 +1,8 @@
+namespace TcpTerminal
+{
+    public enum ConnectionType
+    {
+        Client,
+        Server
+    }
+}
