@@ -137,7 +137,7 @@ namespace TcpTerminal.Tests
             {
                 var start = Item<ToolStripItem>(form, "ButtonStartStop");
                 var send = Item<ToolStripItem>(form, "ButtonSend");
-                ((ToolStripComboBox)Item<ToolStripItem>(form, "InputType")).SelectedIndex = 1;
+                Item<ToolStripComboBox>(form, "InputType").SelectedIndex = 1;
                 Item<ToolStripItem>(form, "InputPort").Text = port.ToString();
                 Assert.False(Item<ToolStripItem>(form, "InputUseSsl").Enabled);
 
