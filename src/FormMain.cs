@@ -304,6 +304,7 @@ namespace TcpTerminal
         }
         private void BeginReadFromClient(TcpClient client, bool useSsl, string hostname = "")
         {
+            Stream = null;
             Client?.Close();
             Client = client;
 
@@ -318,7 +319,7 @@ namespace TcpTerminal
                     Stream = auth;
                 }
                 var buffer = new byte[1024];
-                Stream.BeginRead(buffer, 0, buffer.Length, ReadCallback, buffer);
+                Stream.BeginRead(buffer, 0, buffer.Length, ReadCallback, Tuple.Create(Stream, buffer));
             }
             catch (Exception)
             {
@@ -355,12 +356,13 @@ namespace TcpTerminal
             if (!IsStarted)
                 return;
 
-            var buffer = asyncResult.AsyncState as byte[];
+            var state = asyncResult.AsyncState as Tuple<System.IO.Stream, byte[]>;
+            var buffer = state.Item2;
             int byteCount = 0;
 
             try
             {
-                byteCount = Stream.EndRead(asyncResult);
+                byteCount = state.Item1.EndRead(asyncResult);
             }
             catch (System.IO.IOException)
             {
@@ -377,9 +379,9 @@ namespace TcpTerminal
                     OutputReceivedAscii.AppendText(EncodeAscii(buffer, 0, byteCount));
                 }));
 
-                Stream.BeginRead(buffer, 0, buffer.Length, ReadCallback, buffer);
+                state.Item1.BeginRead(buffer, 0, buffer.Length, ReadCallback, state);
             }
-            else
+            else if (state.Item1 == Stream)
             {
                 OnDisconnected();
             }

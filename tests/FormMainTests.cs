@@ -159,6 +159,21 @@ namespace TcpTerminal.Tests
                     Assert.False(send.Enabled);
                 }
 
+                using (var first = new TcpClient("127.0.0.1", port))
+                {
+                    first.GetStream().WriteByte((byte)'C');
+                    WaitFor(() => Find<TextBox>(form, "OutputReceivedAscii").Text == "ABC");
+                    var firstClosed = first.GetStream().ReadAsync(new byte[1], 0, 1);
+                    using (var second = new TcpClient("127.0.0.1", port))
+                    {
+                        WaitFor(() => firstClosed.IsCompleted);
+                        second.GetStream().WriteByte((byte)'D');
+                        WaitFor(() => Find<TextBox>(form, "OutputReceivedAscii").Text == "ABCD");
+                        Assert.Equal("Connected.", Status(form));
+                        Assert.True(send.Enabled);
+                    }
+                }
+
                 start.PerformClick();
                 Assert.Equal("Disconnected.", Status(form));
                 Assert.Equal("Start", start.Text);
