@@ -167,7 +167,7 @@ namespace TcpTerminal
             InputType.Margin = new System.Windows.Forms.Padding(0, 2, 2, 2);
             InputType.Name = "InputType";
             InputType.Size = new System.Drawing.Size(73, 28);
-            InputType.SelectedIndexChanged += InputType_selectedIndexChanged;
+            InputType.SelectedIndexChanged += InputType_SelectedIndexChanged;
             // 
             // SeparatorType
             // 

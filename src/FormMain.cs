@@ -407,7 +407,7 @@ namespace TcpTerminal
                 OutputSentAscii.AppendText(EncodeAscii(data, 0, -1));
             }));
         }
-        private void InputType_selectedIndexChanged(object sender, EventArgs e)
+        private void InputType_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (!IsStarted)
                 switch (InputType.Text)
