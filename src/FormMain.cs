@@ -339,7 +339,7 @@ namespace TcpTerminal
             }
             catch (System.Net.Sockets.SocketException ex)
             {
-                if (ex.ErrorCode != 10054)
+                if (ex.SocketErrorCode != SocketError.ConnectionReset)
                     throw;
             }
             catch (Exception)
