@@ -42,7 +42,7 @@ namespace TcpTerminal
         private System.Windows.Forms.TextBox OutputReceivedHex;
         private System.Windows.Forms.TextBox OutputReceivedAscii;
         private ToolStripCheckBox InputUseSsl;
-        private ToolStripSeparator ToolStripSeparator1;
+        private ToolStripSeparator SeparatorStartStop;
 
         /// <summary> 
         /// 必要なデザイナー変数です。
@@ -83,7 +83,7 @@ namespace TcpTerminal
             SeparatorPort = new ToolStripSeparator();
             InputUseSsl = new ToolStripCheckBox();
             ButtonStartStop = new ToolStripButton();
-            ToolStripSeparator1 = new ToolStripSeparator();
+            SeparatorStartStop = new ToolStripSeparator();
             ButtonClear = new ToolStripButton();
             ButtonSend = new ToolStripButton();
             StatusStrip = new StatusStrip();
@@ -142,7 +142,7 @@ namespace TcpTerminal
             // 
             ToolStrip.BackColor = System.Drawing.Color.Chocolate;
             ToolStrip.ImageScalingSize = new System.Drawing.Size(20, 20);
-            ToolStrip.Items.AddRange(new ToolStripItem[] { CaptionType, InputType, SeparatorType, CaptionLocalAddress, OutputLocalAddress, SeparatorLocalAddress, CaptionRemoteEndpoint, InputRemoteAddress, SeparatorRemoteAddress, CaptionPort, InputPort, SeparatorPort, InputUseSsl, ButtonStartStop, ToolStripSeparator1, ButtonClear, ButtonSend });
+            ToolStrip.Items.AddRange(new ToolStripItem[] { CaptionType, InputType, SeparatorType, CaptionLocalAddress, OutputLocalAddress, SeparatorLocalAddress, CaptionRemoteEndpoint, InputRemoteAddress, SeparatorRemoteAddress, CaptionPort, InputPort, SeparatorPort, InputUseSsl, ButtonStartStop, SeparatorStartStop, ButtonClear, ButtonSend });
             ToolStrip.Location = new System.Drawing.Point(3, 2);
             ToolStrip.Name = "ToolStrip";
             ToolStrip.Size = new System.Drawing.Size(1056, 32);
@@ -276,10 +276,10 @@ namespace TcpTerminal
             ButtonStartStop.ToolTipText = "Start/Stop";
             ButtonStartStop.Click += ButtonStartStop_Click;
             // 
-            // ToolStripSeparator1
+            // SeparatorStartStop
             // 
-            ToolStripSeparator1.Name = "ToolStripSeparator1";
-            ToolStripSeparator1.Size = new System.Drawing.Size(6, 32);
+            SeparatorStartStop.Name = "SeparatorStartStop";
+            SeparatorStartStop.Size = new System.Drawing.Size(6, 32);
             // 
             // ButtonClear
             // 
